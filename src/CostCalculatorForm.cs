@@ -704,16 +704,16 @@ namespace CostCalculator
 		/// <summary>
 		/// Each row's cost comes from its Label's Text and its count from its NumericUpDown. Both
 		/// go through uint.Parse, which takes only plain integer text in the current culture, so a
-		/// label holding "1,000" or a count whose decimal text has a fraction such as "2.0" throws
-		/// FormatException. Example: hp1Label "300" with count 2 and hp2Label "50" with count 4
-		/// gives 600 + 200 = 800.
+		/// label holding "1,000" throws FormatException. A count is read as the whole number its
+		/// box shows ("F0"), so a typed 1.5 counts as 2. Example: hp1Label "300" with count 2 and
+		/// hp2Label "50" with count 4 gives 600 + 200 = 800.
 		/// </summary>
 		private uint hpCalc()
 		{
 			// In C#'s default unchecked context, uint products and sums wrap modulo 2^32 instead
 			// of throwing. For example, 100000 × 50000 = 5,000,000,000 becomes 705,032,704 and is
 			// summed as that value.
-			return uint.Parse(hp1Label.Text) * uint.Parse(hp1NumericUpDown.Value.ToString()) + uint.Parse(hp2Label.Text) * uint.Parse(hp2NumericUpDown.Value.ToString()) + uint.Parse(hp3Label.Text) * uint.Parse(hp3NumericUpDown.Value.ToString()) + uint.Parse(hp4Label.Text) * uint.Parse(hp4NumericUpDown.Value.ToString()) + uint.Parse(hp5Label.Text) * uint.Parse(hp5NumericUpDown.Value.ToString()) + uint.Parse(hp6Label.Text) * uint.Parse(hp6NumericUpDown.Value.ToString()) + uint.Parse(hp7Label.Text) * uint.Parse(hp7NumericUpDown.Value.ToString()) + uint.Parse(hp8Label.Text) * uint.Parse(hp8NumericUpDown.Value.ToString()) + uint.Parse(hp9Label.Text) * uint.Parse(hp9NumericUpDown.Value.ToString());
+			return uint.Parse(hp1Label.Text) * uint.Parse(hp1NumericUpDown.Value.ToString("F0")) + uint.Parse(hp2Label.Text) * uint.Parse(hp2NumericUpDown.Value.ToString("F0")) + uint.Parse(hp3Label.Text) * uint.Parse(hp3NumericUpDown.Value.ToString("F0")) + uint.Parse(hp4Label.Text) * uint.Parse(hp4NumericUpDown.Value.ToString("F0")) + uint.Parse(hp5Label.Text) * uint.Parse(hp5NumericUpDown.Value.ToString("F0")) + uint.Parse(hp6Label.Text) * uint.Parse(hp6NumericUpDown.Value.ToString("F0")) + uint.Parse(hp7Label.Text) * uint.Parse(hp7NumericUpDown.Value.ToString("F0")) + uint.Parse(hp8Label.Text) * uint.Parse(hp8NumericUpDown.Value.ToString("F0")) + uint.Parse(hp9Label.Text) * uint.Parse(hp9NumericUpDown.Value.ToString("F0"));
 		}
 
 		/// <summary>
@@ -742,7 +742,7 @@ namespace CostCalculator
 		/// </summary>
 		private uint spCalc()
 		{
-			return uint.Parse(sp1Label.Text) * uint.Parse(sp1NumericUpDown.Value.ToString()) + uint.Parse(sp2Label.Text) * uint.Parse(sp2NumericUpDown.Value.ToString()) + uint.Parse(sp3Label.Text) * uint.Parse(sp3NumericUpDown.Value.ToString()) + uint.Parse(sp4Label.Text) * uint.Parse(sp4NumericUpDown.Value.ToString()) + uint.Parse(sp5Label.Text) * uint.Parse(sp5NumericUpDown.Value.ToString()) + uint.Parse(sp6Label.Text) * uint.Parse(sp6NumericUpDown.Value.ToString()) + uint.Parse(sp7Label.Text) * uint.Parse(sp7NumericUpDown.Value.ToString()) + uint.Parse(sp8Label.Text) * uint.Parse(sp8NumericUpDown.Value.ToString()) + uint.Parse(sp9Label.Text) * uint.Parse(sp9NumericUpDown.Value.ToString());
+			return uint.Parse(sp1Label.Text) * uint.Parse(sp1NumericUpDown.Value.ToString("F0")) + uint.Parse(sp2Label.Text) * uint.Parse(sp2NumericUpDown.Value.ToString("F0")) + uint.Parse(sp3Label.Text) * uint.Parse(sp3NumericUpDown.Value.ToString("F0")) + uint.Parse(sp4Label.Text) * uint.Parse(sp4NumericUpDown.Value.ToString("F0")) + uint.Parse(sp5Label.Text) * uint.Parse(sp5NumericUpDown.Value.ToString("F0")) + uint.Parse(sp6Label.Text) * uint.Parse(sp6NumericUpDown.Value.ToString("F0")) + uint.Parse(sp7Label.Text) * uint.Parse(sp7NumericUpDown.Value.ToString("F0")) + uint.Parse(sp8Label.Text) * uint.Parse(sp8NumericUpDown.Value.ToString("F0")) + uint.Parse(sp9Label.Text) * uint.Parse(sp9NumericUpDown.Value.ToString("F0"));
 		}
 
 		private void spClear()
@@ -764,7 +764,7 @@ namespace CostCalculator
 		/// </summary>
 		private uint conditionCalc()
 		{
-			return uint.Parse(condition1Label.Text) * uint.Parse(condition1NumericUpDown.Value.ToString()) + uint.Parse(condition2Label.Text) * uint.Parse(condition2NumericUpDown.Value.ToString());
+			return uint.Parse(condition1Label.Text) * uint.Parse(condition1NumericUpDown.Value.ToString("F0")) + uint.Parse(condition2Label.Text) * uint.Parse(condition2NumericUpDown.Value.ToString("F0"));
 		}
 
 		private void conditionClear()
@@ -778,7 +778,7 @@ namespace CostCalculator
 		/// </summary>
 		private uint speedCalc()
 		{
-			return uint.Parse(speed1Label.Text) * uint.Parse(speed1NumericUpDown.Value.ToString()) + uint.Parse(speed2Label.Text) * uint.Parse(speed2NumericUpDown.Value.ToString()) + uint.Parse(speed3Label.Text) * uint.Parse(speed3NumericUpDown.Value.ToString()) + uint.Parse(speed4Label.Text) * uint.Parse(speed4NumericUpDown.Value.ToString()) + uint.Parse(speed5Label.Text) * uint.Parse(speed5NumericUpDown.Value.ToString());
+			return uint.Parse(speed1Label.Text) * uint.Parse(speed1NumericUpDown.Value.ToString("F0")) + uint.Parse(speed2Label.Text) * uint.Parse(speed2NumericUpDown.Value.ToString("F0")) + uint.Parse(speed3Label.Text) * uint.Parse(speed3NumericUpDown.Value.ToString("F0")) + uint.Parse(speed4Label.Text) * uint.Parse(speed4NumericUpDown.Value.ToString("F0")) + uint.Parse(speed5Label.Text) * uint.Parse(speed5NumericUpDown.Value.ToString("F0"));
 		}
 
 		private void speedClear()
@@ -795,7 +795,7 @@ namespace CostCalculator
 		/// </summary>
 		private uint attributeCalc()
 		{
-			return uint.Parse(attribute1Label.Text) * uint.Parse(attribute1NumericUpDown.Value.ToString()) + uint.Parse(attribute2Label.Text) * uint.Parse(attribute2NumericUpDown.Value.ToString()) + uint.Parse(attribute3Label.Text) * uint.Parse(attribute3NumericUpDown.Value.ToString()) + uint.Parse(attribute4Label.Text) * uint.Parse(attribute4NumericUpDown.Value.ToString()) + uint.Parse(attribute5Label.Text) * uint.Parse(attribute5NumericUpDown.Value.ToString()) + uint.Parse(attribute6Label.Text) * uint.Parse(attribute6NumericUpDown.Value.ToString()) + uint.Parse(attribute7Label.Text) * uint.Parse(attribute7NumericUpDown.Value.ToString()) + uint.Parse(attribute8Label.Text) * uint.Parse(attribute8NumericUpDown.Value.ToString()) + uint.Parse(attribute9Label.Text) * uint.Parse(attribute9NumericUpDown.Value.ToString()) + uint.Parse(attribute10Label.Text) * uint.Parse(attribute10NumericUpDown.Value.ToString());
+			return uint.Parse(attribute1Label.Text) * uint.Parse(attribute1NumericUpDown.Value.ToString("F0")) + uint.Parse(attribute2Label.Text) * uint.Parse(attribute2NumericUpDown.Value.ToString("F0")) + uint.Parse(attribute3Label.Text) * uint.Parse(attribute3NumericUpDown.Value.ToString("F0")) + uint.Parse(attribute4Label.Text) * uint.Parse(attribute4NumericUpDown.Value.ToString("F0")) + uint.Parse(attribute5Label.Text) * uint.Parse(attribute5NumericUpDown.Value.ToString("F0")) + uint.Parse(attribute6Label.Text) * uint.Parse(attribute6NumericUpDown.Value.ToString("F0")) + uint.Parse(attribute7Label.Text) * uint.Parse(attribute7NumericUpDown.Value.ToString("F0")) + uint.Parse(attribute8Label.Text) * uint.Parse(attribute8NumericUpDown.Value.ToString("F0")) + uint.Parse(attribute9Label.Text) * uint.Parse(attribute9NumericUpDown.Value.ToString("F0")) + uint.Parse(attribute10Label.Text) * uint.Parse(attribute10NumericUpDown.Value.ToString("F0"));
 		}
 
 		private void attributeClear()
@@ -818,7 +818,7 @@ namespace CostCalculator
 		/// </summary>
 		private uint jemCalc()
 		{
-			return uint.Parse(jem1Label.Text) * uint.Parse(jem1NumericUpDown.Value.ToString()) + uint.Parse(jem2Label.Text) * uint.Parse(jem2NumericUpDown.Value.ToString()) + uint.Parse(jem3Label.Text) * uint.Parse(jem3NumericUpDown.Value.ToString());
+			return uint.Parse(jem1Label.Text) * uint.Parse(jem1NumericUpDown.Value.ToString("F0")) + uint.Parse(jem2Label.Text) * uint.Parse(jem2NumericUpDown.Value.ToString("F0")) + uint.Parse(jem3Label.Text) * uint.Parse(jem3NumericUpDown.Value.ToString("F0"));
 		}
 
 		private void jemClear()
@@ -832,7 +832,7 @@ namespace CostCalculator
 		{
 			// There are sixteen other rows. This is the longest sum, so it gives the most room for
 			// the unchecked uint total to wrap.
-			return uint.Parse(other1Label.Text) * uint.Parse(other1NumericUpDown.Value.ToString()) + uint.Parse(other2Label.Text) * uint.Parse(other2NumericUpDown.Value.ToString()) + uint.Parse(other3Label.Text) * uint.Parse(other3NumericUpDown.Value.ToString()) + uint.Parse(other4Label.Text) * uint.Parse(other4NumericUpDown.Value.ToString()) + uint.Parse(other5Label.Text) * uint.Parse(other5NumericUpDown.Value.ToString()) + uint.Parse(other6Label.Text) * uint.Parse(other6NumericUpDown.Value.ToString()) + uint.Parse(other7Label.Text) * uint.Parse(other7NumericUpDown.Value.ToString()) + uint.Parse(other8Label.Text) * uint.Parse(other8NumericUpDown.Value.ToString()) + uint.Parse(other9Label.Text) * uint.Parse(other9NumericUpDown.Value.ToString()) + uint.Parse(other10Label.Text) * uint.Parse(other10NumericUpDown.Value.ToString()) + uint.Parse(other11Label.Text) * uint.Parse(other11NumericUpDown.Value.ToString()) + uint.Parse(other12Label.Text) * uint.Parse(other12NumericUpDown.Value.ToString()) + uint.Parse(other13Label.Text) * uint.Parse(other13NumericUpDown.Value.ToString()) + uint.Parse(other14Label.Text) * uint.Parse(other14NumericUpDown.Value.ToString()) + uint.Parse(other15Label.Text) * uint.Parse(other15NumericUpDown.Value.ToString()) + uint.Parse(other16Label.Text) * uint.Parse(other16NumericUpDown.Value.ToString());
+			return uint.Parse(other1Label.Text) * uint.Parse(other1NumericUpDown.Value.ToString("F0")) + uint.Parse(other2Label.Text) * uint.Parse(other2NumericUpDown.Value.ToString("F0")) + uint.Parse(other3Label.Text) * uint.Parse(other3NumericUpDown.Value.ToString("F0")) + uint.Parse(other4Label.Text) * uint.Parse(other4NumericUpDown.Value.ToString("F0")) + uint.Parse(other5Label.Text) * uint.Parse(other5NumericUpDown.Value.ToString("F0")) + uint.Parse(other6Label.Text) * uint.Parse(other6NumericUpDown.Value.ToString("F0")) + uint.Parse(other7Label.Text) * uint.Parse(other7NumericUpDown.Value.ToString("F0")) + uint.Parse(other8Label.Text) * uint.Parse(other8NumericUpDown.Value.ToString("F0")) + uint.Parse(other9Label.Text) * uint.Parse(other9NumericUpDown.Value.ToString("F0")) + uint.Parse(other10Label.Text) * uint.Parse(other10NumericUpDown.Value.ToString("F0")) + uint.Parse(other11Label.Text) * uint.Parse(other11NumericUpDown.Value.ToString("F0")) + uint.Parse(other12Label.Text) * uint.Parse(other12NumericUpDown.Value.ToString("F0")) + uint.Parse(other13Label.Text) * uint.Parse(other13NumericUpDown.Value.ToString("F0")) + uint.Parse(other14Label.Text) * uint.Parse(other14NumericUpDown.Value.ToString("F0")) + uint.Parse(other15Label.Text) * uint.Parse(other15NumericUpDown.Value.ToString("F0")) + uint.Parse(other16Label.Text) * uint.Parse(other16NumericUpDown.Value.ToString("F0"));
 		}
 
 		private void otherClear()

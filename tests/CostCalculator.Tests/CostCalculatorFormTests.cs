@@ -25,22 +25,24 @@ namespace CostCalculator
 			}
 		}
 
-		private static CostCalculatorForm ShownFormWithEveryCountTwo()
+		private static CostCalculatorForm ShownFormWithEveryCount(decimal value)
 		{
 			CostCalculatorForm form = new CostCalculatorForm();
 			form.Show();
 			foreach (NumericUpDown count in Counts(form))
 			{
-				count.Value = 2m;
+				count.Value = value;
 			}
 			((Button)form.Controls.Find("button1", true)[0]).PerformClick();
 			return form;
 		}
 
-		[Fact]
-		public void TotalAddsCostTimesCountOverAllRows()
+		[Theory]
+		[InlineData(2.0)]
+		[InlineData(1.5)] // a typed fraction counts as the 2 that its box shows
+		public void TotalAddsCostTimesCountOverAllRows(double value)
 		{
-			using (CostCalculatorForm form = ShownFormWithEveryCountTwo())
+			using (CostCalculatorForm form = ShownFormWithEveryCount((decimal)value))
 			{
 				Assert.Equal(54, Counts(form).Count());
 				Assert.Equal("637054", form.Controls.Find("costTextBox", true)[0].Text);
@@ -52,7 +54,7 @@ namespace CostCalculator
 		[InlineData(DialogResult.No, 2, "637054")]
 		public void ClearResetsOnlyWhenAnsweredYes(DialogResult answer, int expectedCount, string expectedTotal)
 		{
-			using (CostCalculatorForm form = ShownFormWithEveryCountTwo())
+			using (CostCalculatorForm form = ShownFormWithEveryCount(2m))
 			using (Timer timer = new Timer { Interval = 100 })
 			{
 				timer.Tick += (sender, e) =>
