@@ -859,7 +859,7 @@ namespace CostCalculator
 		/// This only writes the text. Computing the total is left to the caller, so a failed parse
 		/// never reaches this point.
 		/// </summary>
-		private void dispClac(uint cost)
+		private void dispCalc(uint cost)
 		{
 			costTextBox.Text = cost.ToString();
 		}
@@ -873,7 +873,7 @@ namespace CostCalculator
 			// The seven group totals are added in unchecked uint as well, so the grand total can
 			// wrap even when each group fits.
 			uint cost = hpCalc() + spCalc() + conditionCalc() + speedCalc() + attributeCalc() + jemCalc() + otherCalc();
-			dispClac(cost);
+			dispCalc(cost);
 		}
 
 		private void button2_Click(object sender, EventArgs e)
